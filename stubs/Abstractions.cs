@@ -96,7 +96,15 @@ namespace Braroro.Elvovia.TC.Libs.Abstractions.Util
                 timer.Change(TimeSpan.FromSeconds(due), interval);
             }
 
-            public void Dispose() => timer.Dispose();
+            /// <summary>Waits for a tick that is running.</summary>
+            public void Dispose()
+            {
+                using var disposed = new ManualResetEvent(false);
+                if (timer.Dispose(disposed))
+                {
+                    disposed.WaitOne();
+                }
+            }
         }
     }
 }

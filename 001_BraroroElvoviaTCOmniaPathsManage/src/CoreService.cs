@@ -291,7 +291,7 @@ namespace Braroro.Elvovia.TC.Omnia.PathsManager
                     {
                         // After 1435 the step code restarts at 0, so a run near midnight continues
                         // into the first slots of the day.
-                        if (step == 1435)
+                        if (step == 1440)
                         {
                             step = 0;
                         }

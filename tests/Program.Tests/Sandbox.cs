@@ -1,8 +1,10 @@
 using System;
 using System.Globalization;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
+using System.Threading;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -19,17 +21,40 @@ namespace Program.Tests
         private readonly string previousFolder = Directory.GetCurrentDirectory();
         private readonly TextWriter previousOut = Console.Out;
         private readonly StringWriter output = new StringWriter();
+        private readonly TextWriter writer;
 
         public Sandbox(string appsettings, string store, string input = "")
         {
             File.WriteAllText(Path.Combine(folder, "appsettings.json"), appsettings);
             File.WriteAllText(Path.Combine(folder, "store.json"), store);
             Directory.SetCurrentDirectory(folder);
-            Console.SetOut(output);
+            writer = TextWriter.Synchronized(output);
+            Console.SetOut(writer);
             Console.SetIn(new StringReader(input));
         }
 
-        public string Output => output.ToString();
+        public string Output
+        {
+            get
+            {
+                lock (writer)
+                {
+                    return output.ToString();
+                }
+            }
+        }
+
+        /// <summary>Waits up to 20 seconds until the output holds the text as many times.</summary>
+        public void WaitFor(string text, int times = 1)
+        {
+            var watch = Stopwatch.StartNew();
+            while (Output.Split(text).Length <= times && watch.Elapsed < TimeSpan.FromSeconds(20))
+            {
+                Thread.Sleep(50);
+            }
+
+            Assert.True(Output.Split(text).Length > times, $"'{text}' {times} times in:\n{Output}");
+        }
 
         public JsonArray Updates =>
             JsonNode.Parse(File.ReadAllText(Path.Combine(folder, "store.json")))["Updates"].AsArray();
