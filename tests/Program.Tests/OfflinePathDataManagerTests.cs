@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -15,6 +16,7 @@ namespace Program.Tests
     public class OfflinePathDataManagerTests
     {
         private const string Menu = "import setting from appsettings?Y/N/Q";
+        private const string Date = "dd/MM/yyyy";
 
         private static readonly string[] Rows =
         {
@@ -70,7 +72,7 @@ namespace Program.Tests
         public void No_AsksForTheRange_AnEmptyEndDateRunsUpToYesterday()
         {
             var yesterday = DateTime.UtcNow.Date.AddDays(-1);
-            using var sandbox = Run($"n\n{yesterday:dd/MM/yyyy}\n\n101\ny\n");
+            using var sandbox = Run($"n\n{yesterday.ToString(Date, CultureInfo.InvariantCulture)}\n\n101\ny\n");
 
             Assert.Equal(288, sandbox.Updates.Count);
             Assert.All(sandbox.Updates, x => Assert.Equal(yesterday, ((DateTime)x["MeasurementTime"]).Date));
@@ -90,7 +92,7 @@ namespace Program.Tests
         [Fact]
         public void EndDateOfTodayOrBeforeTheStart_IsRefused()
         {
-            using var sandbox = Run($"n\n01/12/2026\n{DateTime.UtcNow:dd/MM/yyyy}\n101\nn\n02/12/2026\n01/12/2026\n101\n");
+            using var sandbox = Run($"n\n01/12/2026\n{DateTime.UtcNow.ToString(Date, CultureInfo.InvariantCulture)}\n101\nn\n02/12/2026\n01/12/2026\n101\n");
 
             Assert.Contains("the endTime is equals to now", sandbox.Output);
             Assert.Contains("start date > end date", sandbox.Output);

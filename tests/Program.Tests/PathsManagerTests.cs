@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Threading;
@@ -29,7 +30,7 @@ namespace Program.Tests
         {
             var settings = $"{{\"LogLevel\": \"{logLevel}\", \"Store\": \"store.json\", \"PathsManager\": {{" +
                            "\"TimerCurrent\": {\"Interval\": 1}, \"TimerConfiguration\": {\"Interval\": 1}, " +
-                           $"\"TimerPrediction\": {{\"Interval\": 1, \"Offset\": {predictionOffset}}}, " +
+                           $"\"TimerPrediction\": {{\"Interval\": 1, \"Offset\": {predictionOffset.ToString(CultureInfo.InvariantCulture)}}}, " +
                            $"\"EnablePrediction\": {enablePrediction.ToString().ToLower()}, \"IdPathsToReport\": [{reported}]}}}}";
             var sandbox = new Sandbox(settings, Sandbox.Store(asn, pre, MaxSpeeds.Concat(rows).ToArray()));
             using var cancellation = new CancellationTokenSource();
@@ -141,7 +142,7 @@ namespace Program.Tests
 
             using (var sandbox = Run("Work has been done Current", rows, logLevel: "Debug", reported: "101"))
             {
-                Assert.Matches(@"DEBUG 101\s+\d+\s+.+\s+1\s+4321\s+12\.35\s+98\.77", sandbox.Output);
+                Assert.Matches(@"DEBUG 101\s+\d+\s+.+\s+1\s+4321\s+12[.,]35\s+98[.,]77", sandbox.Output);
                 Assert.NotEmpty(sandbox.Updates);
             }
 
