@@ -663,6 +663,28 @@ namespace DatexII {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum ComparisonOperatorEnum {
+        
+        /// <remarks/>
+        equalTo,
+        
+        /// <remarks/>
+        greaterThan,
+        
+        /// <remarks/>
+        greaterThanOrEqualTo,
+        
+        /// <remarks/>
+        lessThan,
+        
+        /// <remarks/>
+        lessThanOrEqualTo,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
     public enum ComplianceOptionEnum {
         
         /// <remarks/>
@@ -975,6 +997,34 @@ namespace DatexII {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum DayEnum {
+        
+        /// <remarks/>
+        monday,
+        
+        /// <remarks/>
+        tuesday,
+        
+        /// <remarks/>
+        wednesday,
+        
+        /// <remarks/>
+        thursday,
+        
+        /// <remarks/>
+        friday,
+        
+        /// <remarks/>
+        saturday,
+        
+        /// <remarks/>
+        sunday,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
     public enum DenyReasonEnum {
         
         /// <remarks/>
@@ -991,6 +1041,61 @@ namespace DatexII {
         
         /// <remarks/>
         wrongPartner,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum DirectionCompassEnum {
+        
+        /// <remarks/>
+        east,
+        
+        /// <remarks/>
+        eastNorthEast,
+        
+        /// <remarks/>
+        eastSouthEast,
+        
+        /// <remarks/>
+        north,
+        
+        /// <remarks/>
+        northEast,
+        
+        /// <remarks/>
+        northNorthEast,
+        
+        /// <remarks/>
+        northNorthWest,
+        
+        /// <remarks/>
+        northWest,
+        
+        /// <remarks/>
+        south,
+        
+        /// <remarks/>
+        southEast,
+        
+        /// <remarks/>
+        southSouthEast,
+        
+        /// <remarks/>
+        southSouthWest,
+        
+        /// <remarks/>
+        southWest,
+        
+        /// <remarks/>
+        west,
+        
+        /// <remarks/>
+        westNorthWest,
+        
+        /// <remarks/>
+        westSouthWest,
     }
     
     /// <remarks/>
@@ -1144,6 +1249,121 @@ namespace DatexII {
         
         /// <remarks/>
         subsidence,
+        
+        /// <remarks/>
+        other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum EquipmentTypeEnum {
+        
+        /// <remarks/>
+        toilet,
+        
+        /// <remarks/>
+        shower,
+        
+        /// <remarks/>
+        informationPoint,
+        
+        /// <remarks/>
+        informatonStele,
+        
+        /// <remarks/>
+        internetTerminal,
+        
+        /// <remarks/>
+        internetWireless,
+        
+        /// <remarks/>
+        payDesk,
+        
+        /// <remarks/>
+        paymentMachine,
+        
+        /// <remarks/>
+        cashMachine,
+        
+        /// <remarks/>
+        vendingMachine,
+        
+        /// <remarks/>
+        faxMachineOrService,
+        
+        /// <remarks/>
+        copyMachineOrService,
+        
+        /// <remarks/>
+        safeDeposit,
+        
+        /// <remarks/>
+        luggageLocker,
+        
+        /// <remarks/>
+        publicPhone,
+        
+        /// <remarks/>
+        publicCoinPhone,
+        
+        /// <remarks/>
+        publicCardPhone,
+        
+        /// <remarks/>
+        elevator,
+        
+        /// <remarks/>
+        picnicFacilities,
+        
+        /// <remarks/>
+        dumpingStation,
+        
+        /// <remarks/>
+        freshWater,
+        
+        /// <remarks/>
+        wasteDisposal,
+        
+        /// <remarks/>
+        refuseBin,
+        
+        /// <remarks/>
+        iceFreeScaffold,
+        
+        /// <remarks/>
+        playground,
+        
+        /// <remarks/>
+        electricChargingStation,
+        
+        /// <remarks/>
+        bikeParking,
+        
+        /// <remarks/>
+        tollTerminal,
+        
+        /// <remarks/>
+        defibrillator,
+        
+        /// <remarks/>
+        firstAidEquipment,
+        
+        /// <remarks/>
+        fireHose,
+        
+        /// <remarks/>
+        fireExtingiusher,
+        
+        /// <remarks/>
+        fireHydrant,
+        
+        /// <remarks/>
+        none,
+        
+        /// <remarks/>
+        unknown,
         
         /// <remarks/>
         other,
@@ -1505,6 +1725,28 @@ namespace DatexII {
         
         /// <remarks/>
         unknown,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum InterUrbanParkingSiteLocationEnum {
+        
+        /// <remarks/>
+        motorway,
+        
+        /// <remarks/>
+        nearbyMotorway,
+        
+        /// <remarks/>
+        layBy,
+        
+        /// <remarks/>
+        onStreet,
+        
+        /// <remarks/>
+        other,
     }
     
     /// <remarks/>
@@ -2103,6 +2345,49 @@ namespace DatexII {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum MonthOfYearEnum {
+        
+        /// <remarks/>
+        january,
+        
+        /// <remarks/>
+        february,
+        
+        /// <remarks/>
+        march,
+        
+        /// <remarks/>
+        april,
+        
+        /// <remarks/>
+        may,
+        
+        /// <remarks/>
+        june,
+        
+        /// <remarks/>
+        july,
+        
+        /// <remarks/>
+        august,
+        
+        /// <remarks/>
+        september,
+        
+        /// <remarks/>
+        october,
+        
+        /// <remarks/>
+        november,
+        
+        /// <remarks/>
+        december,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
     public enum ObstructionTypeEnum {
         
         /// <remarks/>
@@ -2341,6 +2626,25 @@ namespace DatexII {
         
         /// <remarks/>
         both,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum OperatingModeEnum {
+        
+        /// <remarks/>
+        operatingMode0,
+        
+        /// <remarks/>
+        operatingMode1,
+        
+        /// <remarks/>
+        operatingMode2,
+        
+        /// <remarks/>
+        operatingMode3,
     }
     
     /// <remarks/>
@@ -2849,6 +3153,70 @@ namespace DatexII {
         
         /// <remarks/>
         openAir,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum ParkingSpecialLocationEnum {
+        
+        /// <remarks/>
+        airportTerminal,
+        
+        /// <remarks/>
+        exhibitonCentre,
+        
+        /// <remarks/>
+        shoppingCentre,
+        
+        /// <remarks/>
+        specificFacility,
+        
+        /// <remarks/>
+        trainStation,
+        
+        /// <remarks/>
+        campground,
+        
+        /// <remarks/>
+        themePark,
+        
+        /// <remarks/>
+        ferryTerminal,
+        
+        /// <remarks/>
+        vehicleOnRailTerminal,
+        
+        /// <remarks/>
+        coachStation,
+        
+        /// <remarks/>
+        cableCarStation,
+        
+        /// <remarks/>
+        publicTransportStation,
+        
+        /// <remarks/>
+        market,
+        
+        /// <remarks/>
+        religiousCentre,
+        
+        /// <remarks/>
+        conventionCentre,
+        
+        /// <remarks/>
+        cinema,
+        
+        /// <remarks/>
+        skilift,
+        
+        /// <remarks/>
+        unknown,
+        
+        /// <remarks/>
+        other,
     }
     
     /// <remarks/>
@@ -3735,6 +4103,76 @@ namespace DatexII {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum PublicHolidayTypeEnum {
+        
+        /// <remarks/>
+        betweenChristmasAndNewYear,
+        
+        /// <remarks/>
+        boxingDay,
+        
+        /// <remarks/>
+        bridgeHoliday,
+        
+        /// <remarks/>
+        christmasEve,
+        
+        /// <remarks/>
+        christmasDayAndBoxingDay,
+        
+        /// <remarks/>
+        christmasHolidayPeriod,
+        
+        /// <remarks/>
+        dayFollowingPublicHoliday,
+        
+        /// <remarks/>
+        easterFridayHoliday,
+        
+        /// <remarks/>
+        easterHolidayPeriod,
+        
+        /// <remarks/>
+        easterMondayHoliday,
+        
+        /// <remarks/>
+        easterSaturday,
+        
+        /// <remarks/>
+        easterSunday,
+        
+        /// <remarks/>
+        eveOfPublicHoliday,
+        
+        /// <remarks/>
+        holidayPeriod,
+        
+        /// <remarks/>
+        inLieuOfPublicHoliday,
+        
+        /// <remarks/>
+        january2ndHoliday,
+        
+        /// <remarks/>
+        newYearsDay,
+        
+        /// <remarks/>
+        newYearsEve,
+        
+        /// <remarks/>
+        notPublicHoliday,
+        
+        /// <remarks/>
+        publicHoliday,
+        
+        /// <remarks/>
+        other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
     public enum ReferentTypeEnum {
         
         /// <remarks/>
@@ -3751,6 +4189,58 @@ namespace DatexII {
         
         /// <remarks/>
         roadNode,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum RegulationEnum {
+        
+        /// <remarks/>
+        permitted,
+        
+        /// <remarks/>
+        prohibited,
+        
+        /// <remarks/>
+        punishable,
+        
+        /// <remarks/>
+        seasonalHeterogeneous,
+        
+        /// <remarks/>
+        permittedOnlyAtParticularTimes,
+        
+        /// <remarks/>
+        permittedOnlyOnParticularAreas,
+        
+        /// <remarks/>
+        prohibitedAtParticularTimes,
+        
+        /// <remarks/>
+        prohibitedOnParticularAreas,
+        
+        /// <remarks/>
+        onlyOnRequest,
+        
+        /// <remarks/>
+        heterogeneous,
+        
+        /// <remarks/>
+        onlyOutsideBuildings,
+        
+        /// <remarks/>
+        onlyInsideBuildings,
+        
+        /// <remarks/>
+        unspecified,
+        
+        /// <remarks/>
+        unknown,
+        
+        /// <remarks/>
+        other,
     }
     
     /// <remarks/>
@@ -3879,6 +4369,37 @@ namespace DatexII {
         
         /// <remarks/>
         subscriptionRequestDenied,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum RestAreaActivityEnum {
+        
+        /// <remarks/>
+        openFire,
+        
+        /// <remarks/>
+        overnightParking,
+        
+        /// <remarks/>
+        picnic,
+        
+        /// <remarks/>
+        smoking,
+        
+        /// <remarks/>
+        camping,
+        
+        /// <remarks/>
+        handlingHazardousMaterial,
+        
+        /// <remarks/>
+        barbecue,
+        
+        /// <remarks/>
+        other,
     }
     
     /// <remarks/>
@@ -4149,6 +4670,85 @@ namespace DatexII {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum SpecialDayTypeEnum {
+        
+        /// <remarks/>
+        bicycleRaceDay,
+        
+        /// <remarks/>
+        bullFightDay,
+        
+        /// <remarks/>
+        carnivalDay,
+        
+        /// <remarks/>
+        exhibitionDay,
+        
+        /// <remarks/>
+        festivalDay,
+        
+        /// <remarks/>
+        gamesDay,
+        
+        /// <remarks/>
+        horseRaceMeetingDay,
+        
+        /// <remarks/>
+        huntMeetingDay,
+        
+        /// <remarks/>
+        marathonRaceDay,
+        
+        /// <remarks/>
+        marketDay,
+        
+        /// <remarks/>
+        motorSportRaceMeetingDay,
+        
+        /// <remarks/>
+        nonWorkingDay,
+        
+        /// <remarks/>
+        raceMeetingDay,
+        
+        /// <remarks/>
+        regattaDay,
+        
+        /// <remarks/>
+        showDay,
+        
+        /// <remarks/>
+        sportsMeetingDay,
+        
+        /// <remarks/>
+        workingDay,
+        
+        /// <remarks/>
+        schoolDay,
+        
+        /// <remarks/>
+        electionDay,
+        
+        /// <remarks/>
+        publicHoliday,
+        
+        /// <remarks/>
+        holidays,
+        
+        /// <remarks/>
+        undefinedDayType,
+        
+        /// <remarks/>
+        unknown,
+        
+        /// <remarks/>
+        other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
     public enum SpeedManagementTypeEnum {
         
         /// <remarks/>
@@ -4171,6 +4771,19 @@ namespace DatexII {
         
         /// <remarks/>
         other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum SubscriptionStateEnum {
+        
+        /// <remarks/>
+        active,
+        
+        /// <remarks/>
+        suspended,
     }
     
     /// <remarks/>
@@ -4229,6 +4842,163 @@ namespace DatexII {
         
         /// <remarks/>
         segment,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum TpegLoc03AreaDescriptorSubtypeEnum {
+        
+        /// <remarks/>
+        administrativeAreaName,
+        
+        /// <remarks/>
+        administrativeReferenceName,
+        
+        /// <remarks/>
+        areaName,
+        
+        /// <remarks/>
+        countyName,
+        
+        /// <remarks/>
+        lakeName,
+        
+        /// <remarks/>
+        nationName,
+        
+        /// <remarks/>
+        policeForceControlAreaName,
+        
+        /// <remarks/>
+        regionName,
+        
+        /// <remarks/>
+        seaName,
+        
+        /// <remarks/>
+        townName,
+        
+        /// <remarks/>
+        other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum TpegLoc03IlcPointDescriptorSubtypeEnum {
+        
+        /// <remarks/>
+        tpegIlcName1,
+        
+        /// <remarks/>
+        tpegIlcName2,
+        
+        /// <remarks/>
+        tpegIlcName3,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum TpegLoc03JunctionPointDescriptorSubtypeEnum {
+        
+        /// <remarks/>
+        junctionName,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum TpegLoc03OtherPointDescriptorSubtypeEnum {
+        
+        /// <remarks/>
+        administrativeAreaName,
+        
+        /// <remarks/>
+        administrativeReferenceName,
+        
+        /// <remarks/>
+        airportName,
+        
+        /// <remarks/>
+        areaName,
+        
+        /// <remarks/>
+        buildingName,
+        
+        /// <remarks/>
+        busStopIdentifier,
+        
+        /// <remarks/>
+        busStopName,
+        
+        /// <remarks/>
+        canalName,
+        
+        /// <remarks/>
+        countyName,
+        
+        /// <remarks/>
+        ferryPortName,
+        
+        /// <remarks/>
+        intersectionName,
+        
+        /// <remarks/>
+        lakeName,
+        
+        /// <remarks/>
+        linkName,
+        
+        /// <remarks/>
+        localLinkName,
+        
+        /// <remarks/>
+        metroStationName,
+        
+        /// <remarks/>
+        nationName,
+        
+        /// <remarks/>
+        nonLinkedPointName,
+        
+        /// <remarks/>
+        parkingFacilityName,
+        
+        /// <remarks/>
+        pointName,
+        
+        /// <remarks/>
+        pointOfInterestName,
+        
+        /// <remarks/>
+        railwayStation,
+        
+        /// <remarks/>
+        regionName,
+        
+        /// <remarks/>
+        riverName,
+        
+        /// <remarks/>
+        seaName,
+        
+        /// <remarks/>
+        serviceAreaName,
+        
+        /// <remarks/>
+        tidalRiverName,
+        
+        /// <remarks/>
+        townName,
+        
+        /// <remarks/>
+        other,
     }
     
     /// <remarks/>
@@ -4539,6 +5309,38 @@ namespace DatexII {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum UpdateMethodEnum {
+        
+        /// <remarks/>
+        allElementUpdate,
+        
+        /// <remarks/>
+        singleElementUpdate,
+        
+        /// <remarks/>
+        snapshot,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum UrbanParkingSiteTypeEnum {
+        
+        /// <remarks/>
+        onStreetParking,
+        
+        /// <remarks/>
+        offStreetParking,
+        
+        /// <remarks/>
+        other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
     public enum UrgencyEnum {
         
         /// <remarks/>
@@ -4692,6 +5494,22 @@ namespace DatexII {
         
         /// <remarks/>
         unknown,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum ValidityStatusEnum {
+        
+        /// <remarks/>
+        active,
+        
+        /// <remarks/>
+        suspended,
+        
+        /// <remarks/>
+        definedByValidityTimeSpec,
     }
     
     /// <remarks/>
@@ -5545,6 +6363,28 @@ namespace DatexII {
         
         /// <remarks/>
         other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/2/2_0")]
+    public enum WeekOfMonthEnum {
+        
+        /// <remarks/>
+        firstWeekOfMonth,
+        
+        /// <remarks/>
+        secondWeekOfMonth,
+        
+        /// <remarks/>
+        thirdWeekOfMonth,
+        
+        /// <remarks/>
+        fourthWeekOfMonth,
+        
+        /// <remarks/>
+        fifthWeekOfMonth,
     }
     
     /// <remarks/>

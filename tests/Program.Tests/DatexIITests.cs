@@ -17,9 +17,30 @@ namespace Program.Tests
             {
                 payloadPublication = new GenericPublication
                 {
+                    lang = "en",
+                    publicationTime = new DateTime(2026, 12, 13, 8, 0, 0, DateTimeKind.Utc),
+                    publicationCreator = new InternationalIdentifier { country = CountryEnum.de, nationalIdentifier = "operator" },
                     genericPublicationName = "ParkingStatusPublication",
                     genericPublicationExtension = new _GenericPublicationExtensionType
                     {
+                        parkingTablePublication = new ParkingTablePublication
+                        {
+                            parkingTable = new[]
+                            {
+                                new ParkingTable
+                                {
+                                    id = "table-1",
+                                    parkingRecord = new ParkingRecord[]
+                                    {
+                                        new UrbanParkingSite
+                                        {
+                                            id = "site-1",
+                                            parkingName = new MultilingualString { values = new[] { new MultilingualStringValue { lang = "en", Value = "Station car park" } } },
+                                        },
+                                    },
+                                },
+                            },
+                        },
                         parkingStatusPublication = new ParkingStatusPublication
                         {
                             parkingRecordStatus = new ParkingRecordStatus[]
@@ -43,8 +64,14 @@ namespace Program.Tests
             var read = (D2LogicalModel)serializer.Deserialize(new StringReader(xml.ToString()));
 
             Assert.Contains("xsi:type=\"GenericPublication\"", xml.ToString());
+            Assert.Contains("targetClass=\"ParkingRecord\"", xml.ToString());
             var publication = (GenericPublication)read.payloadPublication;
             Assert.Equal("ParkingStatusPublication", publication.genericPublicationName);
+            Assert.Equal(("en", new DateTime(2026, 12, 13, 8, 0, 0, DateTimeKind.Utc)), (publication.lang, publication.publicationTime.ToUniversalTime()));
+            Assert.Equal((CountryEnum.de, "operator"), (publication.publicationCreator.country, publication.publicationCreator.nationalIdentifier));
+            var table = publication.genericPublicationExtension.parkingTablePublication.parkingTable.Single();
+            var name = ((UrbanParkingSite)table.parkingRecord.Single()).parkingName.values.Single();
+            Assert.Equal(("table-1", "en", "Station car park"), (table.id, name.lang, name.Value));
             var site = (ParkingSiteStatus)publication.genericPublicationExtension.parkingStatusPublication.parkingRecordStatus.Single();
             Assert.Equal(("site-1", "2"), (site.parkingRecordReference.id, site.parkingRecordReference.version));
             Assert.Equal(64.5f, site.parkingOccupancy.parkingOccupancy);
