@@ -150,7 +150,7 @@ namespace Braroro.Elvovia.TC.Omnia.PathsManager
             // positions. The cache is replaced unless the counts match and no pair is reported as
             // changed.
             if (pathSpeedMax.Count == newValueSpeedMax.Count && !CompareSpeedMax(
-                    (x, y) => !x.Key.Equals(y.Value) && x.Value[0] != y.Value[0],
+                    (x, y) => !x.Key.Equals(y.Key) || x.Value[0] != y.Value[0],
                     pathSpeedMax.OrderBy(x => x.Key),
                     newValueSpeedMax.OrderBy(x => x.Key)))
             {
@@ -353,11 +353,11 @@ namespace Braroro.Elvovia.TC.Omnia.PathsManager
 
             var from = now.SubtractSeconds(timer.Interval);
 
-            // Only at Debug level: if the report dump finds nothing for a reported path, this
-            // whole conversion is skipped.
-            if (Logger.IsEnabled(LogLevel.Debug) && DumpData(stepCode, now) == false)
+            // Only at Debug level: the report dump prints the arcs rows of the reported paths and
+            // does not change the conversion.
+            if (Logger.IsEnabled(LogLevel.Debug))
             {
-                return;
+                DumpData(stepCode, now);
             }
 
             var measurements = pathAgent.Select(stepCode, select, from, offset, stepIndex);

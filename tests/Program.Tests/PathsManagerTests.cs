@@ -132,7 +132,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void DebugReport_PrintsTheArcsRowsOfEachReportedPath_AndAPathWithoutThemSkipsTheConversion()
+        public void DebugReport_PrintsTheArcsRowsOfEachReportedPath_AndAPathWithoutThemStillConverts()
         {
             var rows = Enumerable.Range(0, 96)
                 .Select(x => Sandbox.Row("arcs", "101", ("CalendricalStep", x * 15), ("DayType", 1), ("PathLength", 4321),
@@ -149,7 +149,7 @@ namespace Program.Tests
             using (var sandbox = Run("Work has been done Current", rows, logLevel: "Debug", reported: "101, 102"))
             {
                 Assert.Contains("list paths from arcs not found", sandbox.Output);
-                Assert.Empty(sandbox.Updates);
+                Assert.NotEmpty(sandbox.Updates);
             }
         }
     }
