@@ -92,7 +92,7 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
 
 
         /// <summary>
-        /// Loops until "q", which exits the whole process with code -1 rather than returning.
+        /// Loops until "q", which exits the whole process with code 0 rather than returning.
         /// </summary>
         private void ExecuteService()
         {
@@ -112,7 +112,7 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
                         GetDataFromUi();
                         break;
                     case "q":
-                        Environment.Exit(-1);
+                        Environment.Exit(0);
                         break;
                     default:
                         Logger.Info("the commnand is not correct");
@@ -376,7 +376,7 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
                 pathSpeedMax.AddRange(newSpeedMax);
             }
             else if (newSpeedMax.Count != pathSpeedMax.Count ||
-                     CompareSpeedMax((x, y) => { return !x.Key.Equals(y.Value) && x.Value[0] != y.Value[0]; },
+                     CompareSpeedMax((x, y) => { return !x.Key.Equals(y.Key) || x.Value[0] != y.Value[0]; },
                          pathSpeedMax.OrderBy((x) => x.Key), newSpeedMax.OrderBy((x) => x.Key)))
             {
                 var count = pathSpeedMax.Count;

@@ -17,6 +17,7 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
         {
             var cancellation = new CancellationTokenSource();
             var dependencyFactory = DependencyFactory.Instance;
+            var exitCode = -1;
             try
             {
                 bool useConsole = true;
@@ -37,6 +38,7 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
                     })
                 .UseEnvironment(useConsole ? Environments.Production : Environments.Development)
                 .RunConsoleAsync(cancellation.Token);
+                exitCode = 0;
             }
             catch (Exception e)
             {
@@ -49,9 +51,8 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
                 // Cancelling before disposing signals the started services to stop.
                 cancellation?.Cancel();
                 cancellation?.Dispose();
-                // This always ends the process with code -1, whether the host stopped normally or
-                // threw.
-                System.Environment.Exit(-1);
+                // The process ends with code 0 when the host stopped normally and -1 when it threw.
+                System.Environment.Exit(exitCode);
             }
         }
     }

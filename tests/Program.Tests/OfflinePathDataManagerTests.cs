@@ -112,7 +112,7 @@ namespace Program.Tests
             using var process = Process.Start(start);
             process.StandardInput.WriteLine("q");
             Assert.True(process.WaitForExit(30000));
-            Assert.Equal(255, process.ExitCode);
+            Assert.Equal(0, process.ExitCode);
             Assert.Contains("Select=q", process.StandardOutput.ReadToEnd());
         }
 
