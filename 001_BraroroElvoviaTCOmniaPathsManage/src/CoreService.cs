@@ -174,7 +174,7 @@ namespace Braroro.Elvovia.TC.Omnia.PathsManager
             if (newSpeed == null || oldSpeed == null)
                 return false;
 
-            var existance = false;
+            var changed = false;
             using var enumeratorOld = oldSpeed.GetEnumerator();
             using var enumeratorNew = newSpeed.GetEnumerator();
             // Stops at the end of the shorter sequence. The caller only reaches here when both
@@ -186,25 +186,25 @@ namespace Braroro.Elvovia.TC.Omnia.PathsManager
                     Logger.Debug(
                         $"value change old={enumeratorOld.Current.Key},{enumeratorOld.Current.Value[0]} " +
                         $"new={enumeratorNew.Current.Key},{enumeratorNew.Current.Value[0]}");
-                    existance = true;
+                    changed = true;
                 }
             }
 
-            return existance;
+            return changed;
         }
 
         private void InitialTableNames(string name, ValueTable valueTable)
         {
-            var nameAsn = configuratorAgent.SelectNetworkParameter(name);
+            var tableName = configuratorAgent.SelectNetworkParameter(name);
             // A missing parameter throws, which aborts the configuration load before isReady is
             // set.
-            if (nameAsn == null || string.IsNullOrEmpty(nameAsn))
+            if (string.IsNullOrEmpty(tableName))
             {
                 Logger.Warn(" this parameter=" + name + " not found in NetWorkParameter");
                 throw new ArgumentNullException("Parameter not Found");
             }
 
-            tableNames[(int) valueTable] = nameAsn.Trim();
+            tableNames[(int) valueTable] = tableName.Trim();
         }
 
         private double GetSpeed(Measurement measurement)
@@ -217,9 +217,9 @@ namespace Braroro.Elvovia.TC.Omnia.PathsManager
 
         private int GetLength(Measurement measurement)
         {
-            var speed = measurement.Samples.Where(y => y.Type.Type == SampleType.PathLength).FirstOrDefault();
+            var length = measurement.Samples.Where(y => y.Type.Type == SampleType.PathLength).FirstOrDefault();
             // Same as GetSpeed: a missing PathLength sample throws on the cast.
-            return (int) speed?.Value;
+            return (int) length?.Value;
         }
 
         private double[] CreatePathSpeedMax(Measurement measurement)
@@ -392,7 +392,7 @@ namespace Braroro.Elvovia.TC.Omnia.PathsManager
                     continue;
                 }
 
-                var stepCodeUpdateTment = (stepCodeUpdate == -1 ? stepCode : stepCodeUpdate);
+                var writtenStepCode = stepCodeUpdate == -1 ? stepCode : stepCodeUpdate;
                 try
                 {
                     PrintMeasurement(measurement, PrintType.UPDATE, stepCode, stepCodeUpdate);
@@ -400,7 +400,7 @@ namespace Braroro.Elvovia.TC.Omnia.PathsManager
                     // rest.
                     if (pathAgent.Update(measurement, offset))
                     {
-                        Logger.Trace($"Update successful IdPath={measurement.AssociatedAsset} and stepCode={stepCodeUpdateTment}");
+                        Logger.Trace($"Update successful IdPath={measurement.AssociatedAsset} and stepCode={writtenStepCode}");
                     }
                 }
                 catch (Exception e)
@@ -484,8 +484,7 @@ namespace Braroro.Elvovia.TC.Omnia.PathsManager
             {
                 if (sample.Type.Type == SampleType.Speed)
                 {
-                    double speed = Convert.ToDouble(sample.Value);
-                    speed = Math.Round(speed, 2);
+                    double speed = Math.Round(Convert.ToDouble(sample.Value), 2);
                     list.Add(CreateSample(SampleType.Speed, speed));
                 }
 
@@ -538,10 +537,6 @@ namespace Braroro.Elvovia.TC.Omnia.PathsManager
             if (disposing)
             {
                 timerPre?.Dispose();
-            }
-
-            if (disposing)
-            {
                 configTimer?.Dispose();
             }
         }
@@ -556,7 +551,7 @@ namespace Braroro.Elvovia.TC.Omnia.PathsManager
         private enum SelectValue
         {
             Speed,
-            TravelTIme,
+            TravelTime,
         }
 
         private enum ValueTable
