@@ -1,6 +1,4 @@
 using Braroro.Elvovia.Libs.DependencyInjection;
-using Braroro.Elvovia.TC.Libs.Abstractions.Config;
-using Braroro.Elvovia.TC.Libs.Abstractions.ServiceHosting;
 using Braroro.Elvovia.TC.Omnia.OfflinePathDataManager.Config;
 
 namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager

@@ -37,7 +37,7 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
         private enum SelectValue
         {
             Speed,
-            TravelTIme,
+            TravelTime,
         };
 
         private readonly IMeasurementAgent measurementAgent;
@@ -195,7 +195,7 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
                 {
                     return value;
                 }
-            } while (string.IsNullOrEmpty(value) || string.IsNullOrWhiteSpace(value));
+            } while (string.IsNullOrWhiteSpace(value));
 
             return value;
         }
@@ -207,9 +207,9 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
 
             var endDateValue = ParseDate(endDate, (x) =>
             {
-                if (!string.IsNullOrEmpty(endDate) && !string.IsNullOrWhiteSpace(endDate))
+                if (!string.IsNullOrWhiteSpace(x))
                 {
-                    return DateTime.ParseExact(endDate, "dd/MM/yyyy", CultureInfo.InvariantCulture);
+                    return DateTime.ParseExact(x, "dd/MM/yyyy", CultureInfo.InvariantCulture);
                 }
 
                 return null;
@@ -325,9 +325,9 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
         {
             Logger.Debug($"Getting path measurements for step {stepCodeOutput} [{now.AddMinutes(-5)}, {now})...");
 
-            // Reads the TravelTIme selection ("2"). Without a stepCodeUpdate, the read step code
+            // Reads the TravelTime selection ("2"). Without a stepCodeUpdate, the read step code
             // is also written.
-            ConvertPathsMeasurements(now, stepCodeOutput, ((int)SelectValue.TravelTIme) + 1 + "", idPath);
+            ConvertPathsMeasurements(now, stepCodeOutput, ((int)SelectValue.TravelTime) + 1 + "", idPath);
         }
 
         private void ConfigurationService()
@@ -422,27 +422,27 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
 
         private void InitialTableNames(string name, ValueTable valueTable)
         {
-            var nameValue = configuratorAgent.SelectNetworkParameter(name);
+            var tableName = configuratorAgent.SelectNetworkParameter(name);
 
-            if (nameValue == null || string.IsNullOrEmpty(nameValue))
+            if (string.IsNullOrEmpty(tableName))
             {
                 Logger.Warn(" this parameter=" + name + " not found in NetWorkParameter");
                 throw new ArgumentNullException("Parameter not Found");
             }
 
-            tableNames[(int)valueTable] = nameValue.Trim();
+            tableNames[(int)valueTable] = tableName.Trim();
         }
 
         private double GetSpeed(Measurement measurement)
         {
             // If no Value sample exists, casting the null result throws. CreatePathSpeedMax
             // catches this and returns [0, 0].
-            return (double)(measurement.Samples.Where(x => x.Type.Type == SampleType.Value)?.FirstOrDefault()?.Value);
+            return (double)(measurement.Samples.Where(x => x.Type.Type == SampleType.Value).FirstOrDefault()?.Value);
         }
 
         private int GetLength(Measurement measurement)
         {
-            return (int)(measurement.Samples.Where(x => x.Type.Type == SampleType.Aux_Length)?.FirstOrDefault()?.Value);
+            return (int)(measurement.Samples.Where(x => x.Type.Type == SampleType.Aux_Length).FirstOrDefault()?.Value);
         }
 
         private double[] CreatePathSpeedMax(Measurement measurement)
@@ -467,8 +467,8 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
 
                 // Speed is in km/h and divided by 3.6 for per-second units. For example, 1000 /
                 // (36 / 3.6) = 100.
-                var kmTimeAtMaxSpeed = Math.Round(length / (speedMax / 3.6), 2);
-                return new[] { speedMax, kmTimeAtMaxSpeed };
+                var travelTimeMax = Math.Round(length / (speedMax / 3.6), 2);
+                return new[] { speedMax, travelTimeMax };
             }
             catch (Exception e)
             {

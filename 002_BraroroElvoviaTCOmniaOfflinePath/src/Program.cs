@@ -1,6 +1,6 @@
 using Microsoft.Extensions.Hosting;
-using Braroro.Elvovia.Libs.DependencyInjection;
 using Braroro.Elvovia.Libs.DependencyInjection.Unity;
+using Braroro.Elvovia.TC.Libs.Abstractions.Logging;
 using Braroro.Elvovia.TC.Libs.Abstractions.ServiceHosting;
 using Braroro.Elvovia.TC.Libs.MicroserviceChassis;
 using System;
@@ -20,7 +20,6 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
             var exitCode = -1;
             try
             {
-                bool useConsole = true;
                 // Relative paths resolve against the executable's folder rather than the folder
                 // the process was launched from.
                 Directory.SetCurrentDirectory(Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName));
@@ -36,14 +35,14 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
                             .Initialize()
                             .StartServices(cancellation.Token);
                     })
-                .UseEnvironment(useConsole ? Environments.Production : Environments.Development)
+                .UseEnvironment(Environments.Production)
                 .RunConsoleAsync(cancellation.Token);
                 exitCode = 0;
             }
             catch (Exception e)
             {
                 // Failures are logged before being rethrown.
-                Braroro.Elvovia.TC.Libs.Abstractions.Logging.Logger.Error(e);
+                Logger.Error(e);
                 throw;
             }
             finally
@@ -52,7 +51,7 @@ namespace Braroro.Elvovia.TC.Omnia.OfflinePathDataManager
                 cancellation?.Cancel();
                 cancellation?.Dispose();
                 // The process ends with code 0 when the host stopped normally and -1 when it threw.
-                System.Environment.Exit(exitCode);
+                Environment.Exit(exitCode);
             }
         }
     }
