@@ -120,7 +120,7 @@ namespace Braroro.Elvovia.TC.Libs.Abstractions.Logging
         Error,
     }
 
-    /// <summary>Writes a line a message to the console; messages below Level are left out.</summary>
+    /// <summary>Writes each message as a line to the console; messages below Level are left out.</summary>
     public static class Logger
     {
         internal static LogLevel Level { get; set; } = LogLevel.Info;
